@@ -44,7 +44,8 @@ public static class Host
         {
             for (int frame = 0; frame < Math.Round(seconds / FrameSeconds) && !Engine.quit; frame++) Engine.RunFrame(FrameSeconds);
         }
-        else Console.WriteLine("Commands: press METHOD, click X Y, wait SECONDS.");
+        else if (command == "choose" && words.Length == 3 && int.TryParse(words[2], out int value)) Choose(words[1], value);
+        else Console.WriteLine("Commands: press METHOD, click X Y, wait SECONDS, choose DROPDOWN VALUE.");
     }
 
     /// <summary>
@@ -65,13 +66,23 @@ public static class Host
         Console.WriteLine("No button here calls " + method + ".");
     }
 
+    /// <summary>
+    /// As picking an option does: sets the value of the dropdown of that name.
+    /// </summary>
+    static void Choose(string dropdownName, int value)
+    {
+        TMP_Dropdown dropdown = UnityEngine.Object.FindObjectsOfType<TMP_Dropdown>().FirstOrDefault(d => d.gameObject.name == dropdownName);
+        if (dropdown != null) dropdown.value = value;
+        else Console.WriteLine("No dropdown here is named " + dropdownName + ".");
+    }
+
     public static void Show()
     {
         Scene scene = SceneManager.GetActiveScene();
         Console.WriteLine("scene " + (scene.name ?? scene.buildIndex.ToString()));
         foreach (TextMeshProUGUI text in UnityEngine.Object.FindObjectsOfType<TextMeshProUGUI>().Where(t => t.enabled))
         {
-            Console.WriteLine("  " + text.gameObject.name + ": " + text.text + " " + text.color);
+            Console.WriteLine("  " + text.gameObject.name + " " + text.color + ": " + text.text);
         }
     }
 }

@@ -10,10 +10,16 @@ public static class Scenes
 {
     static readonly string[] items = { "Key", "Cup", "Book", "Clock", "Lamp", "Shoe", "Hat", "Coin", "Bell", "Comb" };
 
-    public static bool Named(string sceneName) => false;
+    /// <summary>
+    /// The one scene left out of the build settings, started by name.
+    /// </summary>
+    public const string DropdownSample = "DropdownSample";
+
+    public static bool Named(string sceneName) => sceneName == DropdownSample;
 
     public static void LayOut(Scene scene)
     {
+        if (scene.name == DropdownSample) Dropdowns();
         switch (scene.buildIndex)
         {
             case 0:
@@ -84,6 +90,20 @@ public static class Scenes
         timer.timerText = timerText;
         timer.timerDuration = 60;
         timer.RoundPanel = roundPanel;
+    }
+
+    /// <summary>
+    /// A text, a dropdown without placeholder and one with a placeholder (nothing chosen), and the
+    /// sample script whose button shows the choices.
+    /// </summary>
+    static void Dropdowns()
+    {
+        DropdownSample sample = new GameObject("Sample").AddComponent<DropdownSample>();
+        Set(sample, "text", Text("Text", null));
+        Set(sample, "dropdownWithoutPlaceholder", new GameObject("Dropdown").AddComponent<TMP_Dropdown>());
+        TMP_Dropdown withPlaceholder = new GameObject("PlaceholderDropdown").AddComponent<TMP_Dropdown>();
+        withPlaceholder.value = -1;
+        Set(sample, "dropdownWithPlaceholder", withPlaceholder);
     }
 
     static TextMeshProUGUI Text(string name, GameObject parent)
