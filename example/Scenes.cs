@@ -61,6 +61,8 @@ public static class Scenes
         TextMeshProUGUI findText = Text("Find", null);
         TextMeshProUGUI timerText = Text("Timer", null);
 
+        // The ObjectScript sits on Colliders with the objects, so the round panel, which switches
+        // Colliders off, stops the clicks and their penalties as well.
         GameObject colliders = new GameObject("Colliders");
         ObjectScript objects = colliders.AddComponent<ObjectScript>();
         objects.scoreText = scoreText;
