@@ -21,17 +21,17 @@ public class RoundScript : MonoBehaviour
     {
         // The time scale persists across scenes and must be restored before loading.
         Time.timeScale = 1;
-        int items = SceneManager.GetActiveScene().buildIndex;
+        int buildIndex = SceneManager.GetActiveScene().buildIndex;
         // Scene 1 leads to 2, 2 to 7, 3 to 4, and any other scene to 0.
-        if(items == 1)
+        if(buildIndex == 1)
         {
             SceneManager.LoadScene(2);
         }
-        else if(items == 2)
+        else if(buildIndex == 2)
         {
             SceneManager.LoadScene(7);
         }
-        else if(items == 3)
+        else if(buildIndex == 3)
         {
             SceneManager.LoadScene(4);
         }
