@@ -166,8 +166,7 @@ public class ObjectScript : MonoBehaviour
     {
         // Written on every change so the next scene reads the latest score.
         PlayerInfo.score = score;
-        string scoreString = score.ToString();
-        scoreText.text = scoreString;
+        scoreText.text = score.ToString();
     }
 
     void updateFind()

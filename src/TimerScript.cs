@@ -52,7 +52,6 @@ public class TimerScript : MonoBehaviour
         int seconds = Mathf.FloorToInt(currentTime - minutes * 60);
 
         // Update the text to reflect the new time in the desired format
-        string timeText = string.Format("{0:0}:{1:00}", minutes, seconds);
-        timerText.text = timeText;
+        timerText.text = string.Format("{0:0}:{1:00}", minutes, seconds);
     }
 }
