@@ -5,7 +5,7 @@ using Xunit;
 
 public class AotStubsTests
 {
-    // J7: every generated stub compiles into the scripts' assembly and is kept from stripping.
+    // Every generated stub compiles into the scripts' assembly and is kept from stripping.
     [Fact]
     public void AllStubsAreInTheScriptsAssemblyAndPreserved()
     {

@@ -2,7 +2,7 @@ using Xunit;
 
 public class DropdownTests
 {
-    // J6: the button shows an error until the placeholder dropdown has a choice, then both values.
+    // The button shows an error until the placeholder dropdown has a choice, then both values.
     [Fact]
     public void ButtonShowsAnErrorThenTheChosenValues()
     {

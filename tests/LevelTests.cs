@@ -6,7 +6,7 @@ public class LevelTests
     // The example lays out object k of a level at the screen point (100 k, 100).
     static void Find(int k) => Host.Do("click " + 100 * k + " 100");
 
-    // J2: objects found in order earn 50 k times the multiplier, hide their sprite and move the
+    // Objects found in order earn 50 k times the multiplier, hide their sprite and move the
     // prompt on; the tenth opens the round panel, which stops the countdown.
     [Fact]
     public void FindingTheTenObjectsInOrderScoresAndOpensTheRoundPanel()
@@ -43,7 +43,7 @@ public class LevelTests
         Assert.Equal("-150", Game.Text("Score").text);
     }
 
-    // J3: the countdown shows m:ss once a second of scaled time, is red from 0:30, and opens the
+    // The countdown shows m:ss once a second of scaled time, is red from 0:30, and opens the
     // round panel one tick after 0:00.
     [Fact]
     public void CountdownTurnsRedAndOpensTheRoundPanel()
@@ -66,7 +66,7 @@ public class LevelTests
         Assert.Single(Object.FindObjectsOfType<RoundScript>());
     }
 
-    // J4: the opened panel shows the running score, switches the objects off and stops time;
+    // The opened panel shows the running score, switches the objects off and stops time;
     // Continue restarts time and loads the next scene, where the score carries on.
     [Fact]
     public void RoundPanelStopsTheRoundAndContinueLoadsTheNextScene()

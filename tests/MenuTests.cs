@@ -3,7 +3,7 @@ using Xunit;
 
 public class MenuTests
 {
-    // J1: each menu button loads its scene by build index; QuitGame tells the host to stop.
+    // Each menu button loads its scene by build index; QuitGame tells the host to stop.
     [Fact]
     public void EachButtonLoadsItsSceneAndQuitStops()
     {
@@ -24,7 +24,7 @@ public class MenuTests
         Assert.True(Engine.quit);
     }
 
-    // J5: the music object survives scene loads, and back on the main menu its new copy goes.
+    // The music object survives scene loads, and back on the main menu its new copy goes.
     [Fact]
     public void OneMusicPlaysAfterComingBackToTheMenu()
     {
